@@ -220,7 +220,7 @@ namespace ShootingScreen
                 topLeftPoint = selectionForm.TopLeftPoint;
                 captureSize = selectionForm.CaptureSize;
                 CaptureAreaLabel.Text = String.Format("Top: {0}, Left: {1}, Width: {2}, Height: {3}",
-                    topLeftPoint.X, topLeftPoint.Y, captureSize.Width, captureSize.Height);
+                    topLeftPoint.Y, topLeftPoint.X, captureSize.Width, captureSize.Height);
             }
         }
 

@@ -41,6 +41,20 @@ namespace ShootingScreen.Tests
             return new MouseEventArgs(button, 1, x, y, 0);
         }
 
+        // Drives the open AreaSelection from a timer that ticks inside ShowDialog's modal loop.
+        static void WithOpenSelection(Action<AreaSelection> drive)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var selection = Application.OpenForms.OfType<AreaSelection>().FirstOrDefault();
+                if (selection == null) return;
+                timer.Stop();
+                drive(selection);
+            };
+            timer.Start();
+        }
+
         // Sets up a capture of a 20x10 area into a new temporary folder, as .png.
         static string PrepareCapture(ShootingScreen form, int max)
         {
@@ -140,6 +154,27 @@ namespace ShootingScreen.Tests
                 Assert.Equal(DialogResult.None, escape.DialogResult);
                 Call(escape, "OnKeyPress", new KeyPressEventArgs((char)27));
                 Assert.Equal(DialogResult.Cancel, escape.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void SelectAreaButtonShowsTheChosenArea()
+        {
+            using (var form = new ShootingScreen())
+            {
+                var label = Get<Label>(form, "CaptureAreaLabel");
+                WithOpenSelection(selection => Call(selection, "OnKeyPress", new KeyPressEventArgs((char)27)));
+                Call(form, "SelectAreaButton_Click", null, EventArgs.Empty);
+                Assert.Equal("Please select the area to capture.", label.Text);
+
+                WithOpenSelection(selection =>
+                {
+                    Call(selection, "OnMouseDown", Mouse(MouseButtons.Left, 100, 50));
+                    Call(selection, "OnMouseMove", Mouse(MouseButtons.Left, 40, 80));
+                    Call(selection, "OnMouseUp", Mouse(MouseButtons.Left, 40, 80));
+                });
+                Call(form, "SelectAreaButton_Click", null, EventArgs.Empty);
+                Assert.Equal("Top: 50, Left: 40, Width: 60, Height: 30", label.Text);
             }
         }
 

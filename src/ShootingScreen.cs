@@ -61,13 +61,17 @@ namespace ShootingScreen
             return str;
         }
 
-        //method executed in the thread
+        //method executed in the thread. It reaches the controls only through Invoke, on the
+        //form's own thread.
         private void StartCapture()
         {
-            isRunning = true;
-            StopButton.Enabled = true;
-            StartButton.Enabled = false;
-            DisableNecessaryControls();
+            Invoke((MethodInvoker)delegate
+            {
+                isRunning = true;
+                StopButton.Enabled = true;
+                StartButton.Enabled = false;
+                DisableNecessaryControls();
+            });
 
             // The bitmap is sized once per run and reused for every capture. Each capture
             // overwrites it completely, so its size must match captureSize.
@@ -76,11 +80,11 @@ namespace ShootingScreen
 
             // "{0}" is filled with the padded number on each save. For example, "Captured_" +
             // "{0}" + "_byMe" + ".jpg" becomes Captured_05_byMe.jpg.
-            string path = Path.Combine(SaveDirectoryPathTextBox.Text,
-                PreNumberTextBox.Text + "{0}" + PostNumberTextBox.Text + FiletypeComboBox.SelectedItem);
+            string path = FromForm(() => Path.Combine(SaveDirectoryPathTextBox.Text,
+                PreNumberTextBox.Text + "{0}" + PostNumberTextBox.Text + FiletypeComboBox.SelectedItem));
 
-            int num = (int)MinNumberNumericUpDown.Value;
-            int numMax = (int)MaxNumberNumericUpDown.Value;
+            int num = (int)FromForm(() => MinNumberNumericUpDown.Value);
+            int numMax = (int)FromForm(() => MaxNumberNumericUpDown.Value);
             for (int i = num; i <= numMax; i++)
             {
                 // This is the only place a stop is noticed. StopCapture clears isRunning, and the
@@ -91,15 +95,21 @@ namespace ShootingScreen
                 // Waiting comes before the capture, so the first file is written one interval
                 // after Start. The value is in seconds, so 0.2 becomes 200 ms. A stop during this
                 // wait still lets one more capture be saved.
-                System.Threading.Thread.Sleep((int)(CaptureFrequencyNumericUpDown.Value * 1000));
+                System.Threading.Thread.Sleep((int)(FromForm(() => CaptureFrequencyNumericUpDown.Value) * 1000));
 
                 // This copies the selected screen area into the bitmap's top-left corner.
                 g.CopyFromScreen(topLeftPoint, Point.Empty, bmp.Size);
-                bmp.Save(String.Format(path, FormattedNumber(i)), GetSelectedImageFormat());
+                bmp.Save(FromForm(() => String.Format(path, FormattedNumber(i))), FromForm(GetSelectedImageFormat));
             }
 
             //if arrives here, stop capture naturally (numMax reached)
-            StopCapture();
+            Invoke((MethodInvoker)StopCapture);
+        }
+
+        // Reads from the controls on the form's own thread, for the capture thread.
+        private T FromForm<T>(Func<T> read)
+        {
+            return (T)Invoke(read);
         }
 
         private void StopCapture()
@@ -244,6 +254,8 @@ namespace ShootingScreen
             }
             ThreadStart starter = new ThreadStart(StartCapture);
             runningThread = new Thread(starter);
+            // A background thread ends with the program, so closing the window ends a run.
+            runningThread.IsBackground = true;
 
             runningThread.Start();
         }

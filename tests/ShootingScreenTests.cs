@@ -69,12 +69,40 @@ namespace ShootingScreen.Tests
             return dir;
         }
 
+        // Handles the form's messages, as Application.Run does, until done holds or 30 s pass.
+        static void Pump(Func<bool> done)
+        {
+            var end = DateTime.Now.AddSeconds(30);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        static void PumpFor(int milliseconds)
+        {
+            var end = DateTime.Now.AddMilliseconds(milliseconds);
+            Pump(() => DateTime.Now > end);
+        }
+
+        // Runs a capture in the shown form, where touching a control from another thread throws.
         static void StartAndJoin(ShootingScreen form, Action whileRunning)
         {
-            Call(form, "StartButton_Click", null, EventArgs.Empty);
-            var thread = Get<Thread>(form, "runningThread");
-            whileRunning();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(30)));
+            form.Show();
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                Call(form, "StartButton_Click", null, EventArgs.Empty);
+                var thread = Get<Thread>(form, "runningThread");
+                whileRunning();
+                Pump(() => !thread.IsAlive);
+                Assert.False(thread.IsAlive);
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
+            }
         }
 
         [Fact]
@@ -211,7 +239,7 @@ namespace ShootingScreen.Tests
                 var dir = PrepareCapture(form, 1000);
                 StartAndJoin(form, () =>
                 {
-                    Thread.Sleep(700);
+                    PumpFor(700);
                     Assert.False(Get<Button>(form, "StartButton").Enabled);
                     Call(form, "StopButton_Click", null, EventArgs.Empty);
                 });

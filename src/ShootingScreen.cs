@@ -79,9 +79,10 @@ namespace ShootingScreen
             Graphics g = Graphics.FromImage(bmp);
 
             // "{0}" is filled with the padded number on each save. For example, "Captured_" +
-            // "{0}" + "_byMe" + ".jpg" becomes Captured_05_byMe.jpg.
-            string path = FromForm(() => Path.Combine(SaveDirectoryPathTextBox.Text,
-                PreNumberTextBox.Text + "{0}" + PostNumberTextBox.Text + FiletypeComboBox.SelectedItem));
+            // "{0}" + "_byMe" + ".jpg" becomes Captured_05_byMe.jpg. Braces in the typed folder
+            // and name are doubled, so String.Format keeps them as they are.
+            string path = FromForm(() => Path.Combine(EscapeBraces(SaveDirectoryPathTextBox.Text),
+                EscapeBraces(PreNumberTextBox.Text) + "{0}" + EscapeBraces(PostNumberTextBox.Text) + FiletypeComboBox.SelectedItem));
 
             int num = (int)FromForm(() => MinNumberNumericUpDown.Value);
             int numMax = (int)FromForm(() => MaxNumberNumericUpDown.Value);
@@ -104,6 +105,11 @@ namespace ShootingScreen
 
             //if arrives here, stop capture naturally (numMax reached)
             Invoke((MethodInvoker)StopCapture);
+        }
+
+        private static string EscapeBraces(string text)
+        {
+            return text.Replace("{", "{{").Replace("}", "}}");
         }
 
         // Reads from the controls on the form's own thread, for the capture thread.

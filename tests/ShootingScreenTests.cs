@@ -55,10 +55,11 @@ namespace ShootingScreen.Tests
             timer.Start();
         }
 
-        // Sets up a capture of a 20x10 area into a new temporary folder, as .png.
+        // Sets up a capture of a 20x10 area into a new temporary folder with braces in its name,
+        // as .png.
         static string PrepareCapture(ShootingScreen form, int max)
         {
-            var dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            var dir = Path.Combine(Path.GetTempPath(), "{" + Path.GetRandomFileName() + "}");
             Directory.CreateDirectory(dir);
             Set(form, "topLeftPoint", new Point(5, 5));
             Set(form, "captureSize", new Size(20, 10));

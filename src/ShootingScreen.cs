@@ -88,9 +88,9 @@ namespace ShootingScreen
             int numMax = (int)FromForm(() => MaxNumberNumericUpDown.Value);
             for (int i = num; i <= numMax; i++)
             {
-                // This is the only place a stop is noticed. StopCapture clears isRunning, and the
-                // loop leaves at the next pass.
-                if (!isRunning)
+                // This is the only place a stop is noticed. StopCapture clears isRunning, and a
+                // later Start replaces runningThread. Either way this run leaves at the next pass.
+                if (!isRunning || runningThread != Thread.CurrentThread)
                     break;
 
                 // Waiting comes before the capture, so the first file is written one interval
@@ -103,8 +103,10 @@ namespace ShootingScreen
                 bmp.Save(FromForm(() => String.Format(path, FormattedNumber(i))), FromForm(GetSelectedImageFormat));
             }
 
-            //if arrives here, stop capture naturally (numMax reached)
-            Invoke((MethodInvoker)StopCapture);
+            //if arrives here, stop capture naturally (numMax reached), unless a Stop or a later
+            //Start came first
+            if (runningThread == Thread.CurrentThread)
+                Invoke((MethodInvoker)StopCapture);
         }
 
         private static string EscapeBraces(string text)

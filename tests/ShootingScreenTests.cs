@@ -248,6 +248,21 @@ namespace ShootingScreen.Tests
                 Assert.InRange(Directory.GetFiles(dir).Length, 1, 10);
                 Assert.True(Get<Button>(form, "StartButton").Enabled);
                 Assert.False(Get<Button>(form, "StopButton").Enabled);
+
+                // Start again while the stopped run still waits: that run ends, the new one goes on.
+                StartAndJoin(form, () =>
+                {
+                    PumpFor(700);
+                    var stopped = Get<Thread>(form, "runningThread");
+                    Call(form, "StopButton_Click", null, EventArgs.Empty);
+                    StartAndJoin(form, () =>
+                    {
+                        Pump(() => !stopped.IsAlive);
+                        Assert.False(stopped.IsAlive);
+                        Assert.True(Get<Button>(form, "StopButton").Enabled);
+                        Call(form, "StopButton_Click", null, EventArgs.Empty);
+                    });
+                });
                 Directory.Delete(dir, true);
             }
         }

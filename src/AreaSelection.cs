@@ -18,9 +18,9 @@ namespace ShootingScreen
             InitializeComponent();
 
             var screenRect = Screen.PrimaryScreen.Bounds;
-            var bitmap = new Bitmap(screenRect.Width, screenRect.Height, PixelFormat.Format32bppPArgb);
-            var graphics = Graphics.FromImage(bitmap);
-            graphics.CopyFromScreen(Point.Empty, Point.Empty, bitmap.Size);
+            using (var bitmap = new Bitmap(screenRect.Width, screenRect.Height, PixelFormat.Format32bppPArgb))
+            using (var graphics = Graphics.FromImage(bitmap))
+                graphics.CopyFromScreen(Point.Empty, Point.Empty, bitmap.Size);
 
             ShowInTaskbar = false;
             WindowState = FormWindowState.Maximized;

@@ -257,9 +257,10 @@ namespace ShootingScreen.Tests
                     Call(form, "StopButton_Click", null, EventArgs.Empty);
                     StartAndJoin(form, () =>
                     {
-                        Pump(() => !stopped.IsAlive);
+                        var current = Get<Thread>(form, "runningThread");
+                        Pump(() => !stopped.IsAlive && Get<Button>(form, "StopButton").Enabled);
                         Assert.False(stopped.IsAlive);
-                        Assert.True(Get<Button>(form, "StopButton").Enabled);
+                        Assert.Same(current, Get<Thread>(form, "runningThread"));
                         Call(form, "StopButton_Click", null, EventArgs.Empty);
                     });
                 });

@@ -102,6 +102,8 @@ namespace ShootingScreen
                 g.CopyFromScreen(topLeftPoint, Point.Empty, bmp.Size);
                 bmp.Save(FromForm(() => String.Format(path, FormattedNumber(i))), FromForm(GetSelectedImageFormat));
             }
+            g.Dispose();
+            bmp.Dispose();
 
             //if arrives here, stop capture naturally (numMax reached), unless a Stop or a later
             //Start came first

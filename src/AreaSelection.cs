@@ -78,8 +78,7 @@ namespace ShootingScreen
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            // Character 27 is Escape.
-            if (e.KeyChar != 27) return;
+            if (e.KeyChar != (char)Keys.Escape) return;
             DialogResult = DialogResult.Cancel;
             Close();
         }

@@ -181,7 +181,7 @@ namespace ShootingScreen.Tests
             {
                 Call(escape, "OnKeyPress", new KeyPressEventArgs('a'));
                 Assert.Equal(DialogResult.None, escape.DialogResult);
-                Call(escape, "OnKeyPress", new KeyPressEventArgs((char)27));
+                Call(escape, "OnKeyPress", new KeyPressEventArgs((char)Keys.Escape));
                 Assert.Equal(DialogResult.Cancel, escape.DialogResult);
             }
         }
@@ -192,7 +192,7 @@ namespace ShootingScreen.Tests
             using (var form = new ShootingScreen())
             {
                 var label = Get<Label>(form, "CaptureAreaLabel");
-                WithOpenSelection(selection => Call(selection, "OnKeyPress", new KeyPressEventArgs((char)27)));
+                WithOpenSelection(selection => Call(selection, "OnKeyPress", new KeyPressEventArgs((char)Keys.Escape)));
                 Call(form, "SelectAreaButton_Click", null, EventArgs.Empty);
                 Assert.Equal("Please select the area to capture.", label.Text);
 

@@ -37,10 +37,10 @@ namespace ShootingScreen
             {
                 // This uses the same padding rule as FormattedNumber, so the example label matches
                 // the first saved file.
-                int numMax = MaxNumberNumericUpDown.Value.ToString().Length;
-                if (str.Length < numMax)
+                int padWidth = MaxNumberNumericUpDown.Value.ToString().Length;
+                if (str.Length < padWidth)
                 {
-                    str = new string('0', numMax - str.Length) + str;
+                    str = new string('0', padWidth - str.Length) + str;
                 }
             }
             return str;
@@ -53,10 +53,10 @@ namespace ShootingScreen
                 return str;
             // The pad width is the digit count of the maximum. With max 20, 5 becomes "05". With
             // max 100, 5 becomes "005".
-            int numMax = MaxNumberNumericUpDown.Value.ToString().Length;
-            if (str.Length < numMax)
+            int padWidth = MaxNumberNumericUpDown.Value.ToString().Length;
+            if (str.Length < padWidth)
             {
-                str = new string('0', numMax - str.Length) + str;
+                str = new string('0', padWidth - str.Length) + str;
             }
             return str;
         }
